@@ -80,7 +80,6 @@ internal class ScratchState
 
 	public void Step01()
 	{
-		valueC = valueC;
 		valueB = valueC;
 		if (FlagC || flagD)
 		{
@@ -214,8 +213,6 @@ internal class ScratchState
 			Amount22 += 1;
 			counterC += Amount22;
 		}
-		valueB = valueB;
-		valueB = valueB;
 		Amount15 = Amount21;
 		Amount04 = Amount21;
 		RateF = factorE;
@@ -243,7 +240,6 @@ internal class ScratchState
 		valueC = 9363;
 		ValueA = 4675;
 		valueB = valueC;
-		valueC = valueC;
 		textA = string.Format(TextC, TextC);
 		// ValueA becomes 4675 * 9363 = 43772025, because valueB was just set to 9363.
 		ValueA *= valueB;
@@ -261,8 +257,6 @@ internal class ScratchState
 		{
 			flagA = !flagD;
 		}
-		ValueA = ValueA;
-		ValueA = ValueA;
 		// This is RateC = RateF + RateD. It reads RateF before the next line overwrites it.
 		LinkedRate = OffsetRate + RateD;
 		RateF = RateE;
@@ -349,7 +343,6 @@ internal class ScratchState
 		valueC = 5636;
 		ValueA = 4279;
 		valueB = 6356;
-		TextC = TextC;
 		textB = TextC;
 		textA = TextD + TextD;
 		RateF = RateE / RateF;
@@ -418,7 +411,6 @@ internal class ScratchState
 	public void Step16()
 	{
 		TextC = textB;
-		textB = textB;
 		// Throws DivideByZeroException when counterA is 0.
 		Amount15 = counterC / counterA;
 		if (flagB && FlagC)
@@ -460,8 +452,6 @@ internal class ScratchState
 			flagB = !FlagC;
 		}
 		Amount22 = Amount03 - Amount14;
-		ValueA = ValueA;
-		ValueA = ValueA;
 	}
 
 	public void Step18()
@@ -471,8 +461,6 @@ internal class ScratchState
 			flagD = !flagD;
 		}
 		FlagC = FlagC || flagD;
-		valueB = valueB;
-		valueB = valueB;
 		for (int i = 0; i < Amount06; i++)
 		{
 			Amount07 += 1;
@@ -492,7 +480,6 @@ internal class ScratchState
 		Amount25 = counterF + Amount13;
 		FlagC = flagD || flagD;
 		TextD = textB + textA;
-		textA = textA;
 		TextD = textA;
 		textB = TextC + TextC;
 		textB = TextD + textA;
@@ -550,7 +537,6 @@ internal class ScratchState
 		Amount23 = Amount05;
 		Amount12 = Amount05;
 		TextD = textA;
-		textA = textA;
 		ValueA = valueC * valueB;
 	}
 
@@ -596,7 +582,6 @@ internal class ScratchState
 		TextD = textB;
 		// Throws DivideByZeroException when Amount18 is 0.
 		CountB = Amount11 / Amount18;
-		TextD = TextD;
 		TextC = TextD;
 		for (int i = 0; i < counterB; i++)
 		{
@@ -658,7 +643,6 @@ internal class ScratchState
 
 	public void Step26()
 	{
-		textA = textA;
 		TextC = textA;
 		valueC = ValueA + valueB;
 		ValueA = 2604;
@@ -705,7 +689,6 @@ internal class ScratchState
 		factorD = 9907;
 		Amount11 = counterE;
 		Amount26 = counterE;
-		RateA = RateA;
 		OffsetRate = RateA;
 		valueC = ValueA * valueB;
 		if (flagB)
@@ -723,7 +706,6 @@ internal class ScratchState
 	{
 		// Gives 1 for finite nonzero factorE, and NaN otherwise.
 		factorE /= factorE;
-		TextD = TextD;
 		textB = TextD;
 		TextC = TextC + TextC;
 		TextD = string.Format(TextD, TextC);
